@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Collections;
 using CitizenFX.Core;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using static CitizenFX.Core.Native.API;
 
 namespace Logging.Server
@@ -15,7 +16,7 @@ namespace Logging.Server
             this._config = JsonConvert.DeserializeObject<IDictionary>(LoadResourceFile("config-core", "config.jsonc"));
 
             Debug.WriteLine($"[LOG::{logSource}]  |  [Message] {(string)_config["Debug"]}  |  @ {timestamp}  |  [Was Saved?] {saveLog} ^7");
-            Debug.WriteLine($"{(string)((IDictionary)_config["Debugging"])["formatting"]}[LOG::{logSource}]  |  [Message] {message}  |  @ {timestamp}  |  [Was Saved?] {saveLog} ^7");
+            Debug.WriteLine($"{(string)((JObject)_config["Debugging"])["formatting"]}[LOG::{logSource}]  |  [Message] {message}  |  @ {timestamp}  |  [Was Saved?] {saveLog} ^7");
 
 
             if (!IsDuplicityVersion()) return;
