@@ -16,7 +16,7 @@ namespace Logging.Server
             this._config = JsonConvert.DeserializeObject<IDictionary>(LoadResourceFile("config-core", "config.jsonc"));
 
             Debug.WriteLine($"[LOG::{logSource}]  |  [Message] {(string)_config["Debug"]}  |  @ {timestamp}  |  [Was Saved?] {saveLog} ^7");
-            Debug.WriteLine($"{(string)((JObject)_config["Debugging"])["formatting"]}[LOG::{logSource}]  |  [Message] {message}  |  @ {timestamp}  |  [Was Saved?] {saveLog} ^7");
+            Debug.WriteLine($"{((JObject)_config["Debugging"])["formatting"]}[LOG::{logSource}]  |  [Message] {message}  |  @ {timestamp}  |  [Was Saved?] {saveLog} ^7");
 
 
             if (!IsDuplicityVersion()) return;
